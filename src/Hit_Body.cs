@@ -1,0 +1,3 @@
+public class Hit_Body {
+	public static int bodyscore;
+}
